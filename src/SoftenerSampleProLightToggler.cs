@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class SoftenerSampleProLightToggler : MonoBehaviour {
+	public bool ProOnly;
 	void  Update() {
 		var shouldBeVisible = Application.HasProLicense();
 		var isVisible = false;
